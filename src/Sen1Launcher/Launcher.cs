@@ -478,7 +478,7 @@ namespace Sen1Launcher {
         /// Settings live in TrailsOfColdSteel1\settings.xml under the user's local application data
         /// folder.
         /// </summary>
-        string SettingsFilePath {
+        internal static string SettingsFilePath {
             get {
                 return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "TrailsOfColdSteel1");
             }
@@ -601,7 +601,7 @@ namespace Sen1Launcher {
         /// </summary>
         void LoadSettings() {
             try {
-                using (XmlReader reader = XmlReader.Create(SettingsFileName)) {
+                using (XmlReader reader = XmlReader.Create(SettingsFileName, new XmlReaderSettings { IgnoreWhitespace = true })) {
                     reader.ReadStartElement("Settings");
 
                     SetItem(comboBoxMode, ScreenMode.ReadFrom(reader));

@@ -93,7 +93,7 @@ namespace Sen1Launcher
                 dictionary["Skip All Videos"] = "全てのムービーをスキップ";
                 dictionary["Skip Intro"] = "OPをスキップ";
 
-                dictionary["Show this Window on Launch"] = "オートセーブ設定";
+                dictionary["Show this Window on Launch"] = "起動時にこのウィンドウを表示";
                 dictionary["Autosave"] = "オートセーブ設定";
                 dictionary["Disabled"] = "オフ";
                 dictionary["Every minute"] = "毎分";
@@ -149,9 +149,8 @@ namespace Sen1Launcher
                 reverseDict = new Dictionary<string, string>();
                 foreach (var pair in dictionary)
                 {
-                    // Later pairs overwrite earlier ones with the same value: "Show this Window on
-                    // Launch" and "Autosave" share one Japanese text, so that text reverses to
-                    // "Autosave" only.
+                    // Later pairs overwrite earlier ones with the same value, so a Japanese text
+                    // that two keys shared would reverse to the later key only.
                     reverseDict[pair.Value] = pair.Key;
                 }
             }
@@ -185,7 +184,12 @@ namespace Sen1Launcher
             return input;
         }
     }
-    
+}
+
+// Another form of the setting types and of ForAllControls. Launcher uses the ones in System.cs and
+// Extensions.cs; these are kept apart here so that the names do not clash.
+namespace Sen1Launcher.MainForms
+{
     public static class ControlExtensions
     {
         /// <summary>

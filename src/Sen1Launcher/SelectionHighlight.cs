@@ -10,6 +10,8 @@ namespace Sen1Launcher {
     /// </summary>
     public class SelectionHighlight : Control {
         public SelectionHighlight() {
+            // The designer gives it a transparent BackColor, which a Control only takes with this style.
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             TabStop = false;
             TabIndex = 0;
         }
