@@ -61,7 +61,7 @@ namespace Sen1Launcher {
         DataGridViewCell capturing;
 
         /// <summary>
-        /// Reads the saved bindings, or shows the defaults when there are none or they cannot be read.
+        /// Reads the saved bindings; shows the defaults when there are none or they cannot be read.
         /// </summary>
         public FormMKB() {
             InitializeComponent();

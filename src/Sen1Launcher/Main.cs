@@ -188,7 +188,7 @@ namespace Sen1Launcher
 
 // Another form of the setting types and of ForAllControls. Launcher uses the ones in System.cs and
 // Extensions.cs; these are kept apart here so that the names do not clash.
-namespace Sen1Launcher.MainForms
+namespace Sen1Launcher.Alternatives
 {
     public static class ControlExtensions
     {

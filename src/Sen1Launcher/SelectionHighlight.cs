@@ -10,7 +10,7 @@ namespace Sen1Launcher {
     /// </summary>
     public class SelectionHighlight : Control {
         public SelectionHighlight() {
-            // The designer gives it a transparent BackColor, which a Control only takes with this style.
+            // The designer sets a transparent BackColor, which a Control takes only with this style.
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             TabStop = false;
             TabIndex = 0;
