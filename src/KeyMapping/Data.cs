@@ -106,7 +106,7 @@ namespace KeyMapping
             {Keys.OemSemicolon, Phyre.InputChannel_Key_Semicolon, ";"},
             {Keys.Oemcomma, Phyre.InputChannel_Key_Comma, ","},
             {Keys.OemPeriod, Phyre.InputChannel_Key_Period, "."},
-            {Keys.OemBackslash, Phyre.InputChannel_Key_Backslash, "\\"},
+            {Keys.OemPipe, Phyre.InputChannel_Key_Backslash, "\\"},
             {Keys.Shift, Phyre.InputChannel_Key_Left_Shift, "Shift"},
             {Keys.Control, Phyre.InputChannel_Key_Left_Control, "Ctrl"},
             {Keys.Alt, Phyre.InputChannel_Key_Left_Alt, "Alt"}

@@ -25,7 +25,7 @@ namespace Sen1Launcher
                 return;
             }
             int next = track.Value + large;
-            if (next + left > track.Maximum) {
+            if (next > track.Maximum) {
                 next = track.Minimum + next - track.Maximum - 1;
             }
             track.Value = next;

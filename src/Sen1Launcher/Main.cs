@@ -131,7 +131,7 @@ namespace Sen1Launcher
                 dictionary["Map / Pause / Skip (Start)"] = "マップ / ポーズ / スキップ（START）";
                 dictionary["Note Menu (Select)"] = "ノート画面表示（SELECT）";
                 dictionary["Switch to Left (L1)"] = "左にタブ移動（L1）";
-                dictionary["Run / Switch to Right (R1)"] = "走る / 右にタブ移動（R2）";
+                dictionary["Run / Switch to Right (R1)"] = "走る / 右にタブ移動（R1）";
                 dictionary["Custom Shortcut (L2)"] = "カスタムショートカット（L2）";
 
                 dictionary["Skip (R2)"] = "スキップ (R2)";

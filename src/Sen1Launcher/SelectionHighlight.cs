@@ -95,6 +95,8 @@ namespace Sen1Launcher {
             // Inset by 2, with width and height reduced by 3, so the 3-pixel pen stays inside the
             // control.
             DrawRoundedRectangle(pe.Graphics, pen, new Rectangle(2, 2, Size.Width - 3, Size.Height - 3), 5);
+            pen.Dispose();
+            brush.Dispose();
         }
     }
 }

@@ -92,9 +92,17 @@ namespace Sen1Launcher.Tests
         {
             var launcher = Open();
 
-            Find<TrackBar>(launcher, "trackBarFOV").Value = 62;
+            var fov = Find<TrackBar>(launcher, "trackBarFOV");
+            fov.Value = 62;
 
             Assert.Equal("62", Find<Label>(launcher, "labelFOVNum").Text);
+
+            // A step that lands on Maximum stays there; one past it wraps to the bottom.
+            fov.Value = 65;
+            fov.shiftValue(1, 5);
+            Assert.Equal(70, fov.Value);
+            fov.shiftValue(1, 5);
+            Assert.Equal(44, fov.Value);
         }
 
         [Fact]
