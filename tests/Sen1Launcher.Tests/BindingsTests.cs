@@ -94,7 +94,7 @@ namespace Sen1Launcher.Tests
             var closed = (FormMKB)Field(launcher, "bindings");
             Assert.Equal(before, Cells(closed));
             Assert.False(closed.checkBoxDisableCamAutoCenter.Checked);
-            Assert.False(File.Exists(Path.Combine(DataFolder, "TrailsOfColdSteel1", "bindings.xml")));
+            Assert.False(File.Exists(Path.Combine(SettingsFolder, "bindings.xml")));
         }
 
         [Fact]
@@ -112,10 +112,10 @@ namespace Sen1Launcher.Tests
                 Find<Button>(dialog, "buttonCancel").PerformClick();
             });
 
-            Directory.CreateDirectory(Path.Combine(DataFolder, "TrailsOfColdSteel1"));
-            File.WriteAllText(Path.Combine(DataFolder, "TrailsOfColdSteel1", "bindings.xml"), "<Bindings><Binding Action=\"0\" Slot=\"0\" Type=\"2\" Value=\"999\" /></Bindings>");
+            Directory.CreateDirectory(SettingsFolder);
+            File.WriteAllText(Path.Combine(SettingsFolder, "bindings.xml"), "<Bindings><Binding Action=\"0\" Slot=\"0\" Type=\"2\" Value=\"999\" /></Bindings>");
             Assert.Equal(defaults, Cells(new FormMKB()));
-            File.WriteAllText(Path.Combine(DataFolder, "TrailsOfColdSteel1", "bindings.xml"), "<Bindings><Binding Action=");
+            File.WriteAllText(Path.Combine(SettingsFolder, "bindings.xml"), "<Bindings><Binding Action=");
             Assert.Equal(defaults, Cells(new FormMKB()));
         }
     }

@@ -41,7 +41,9 @@ namespace Sen1Launcher.Tests
             Environment.CurrentDirectory = DataFolder;
         }
 
-        protected string SettingsFile => Path.Combine(DataFolder, "TrailsOfColdSteel1", "settings.xml");
+        protected static string SettingsFolder => (string)typeof(Launcher).GetProperty("SettingsFilePath", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+
+        protected string SettingsFile => Path.Combine(SettingsFolder, "settings.xml");
 
         protected Launcher Open()
         {
