@@ -94,7 +94,7 @@ namespace Sen1Launcher
             this.buttonConsole = new Button();
             this.buttonPortable = new Button();
             this.groupBoxTurbo = new GroupBox();
-            this.label1 = new Label();
+            this.labelTurboBattle = new Label();
             this.labelTurboField = new Label();
             this.numericUpDownTurboField = new NumericUpDown();
             this.numericUpDownTurboBattle = new NumericUpDown();
@@ -852,7 +852,7 @@ namespace Sen1Launcher
             // 
             // groupBoxTurbo
             // 
-            this.groupBoxTurbo.Controls.Add(this.label1);
+            this.groupBoxTurbo.Controls.Add(this.labelTurboBattle);
             this.groupBoxTurbo.Controls.Add(this.labelTurboField);
             this.groupBoxTurbo.Controls.Add(this.numericUpDownTurboField);
             this.groupBoxTurbo.Controls.Add(this.numericUpDownTurboBattle);
@@ -864,14 +864,14 @@ namespace Sen1Launcher
             this.groupBoxTurbo.TabStop = false;
             this.groupBoxTurbo.Text = "Turbo Mode";
             // 
-            // label1
+            // labelTurboBattle
             // 
-            this.label1.Location = new Point(6, 42);
-            this.label1.Name = "label1";
-            this.label1.Size = new Size(165, 20);
-            this.label1.TabIndex = 21;
-            this.label1.Text = "Turbo Factor in Battle";
-            this.label1.TextAlign = ContentAlignment.MiddleRight;
+            this.labelTurboBattle.Location = new Point(6, 42);
+            this.labelTurboBattle.Name = "labelTurboBattle";
+            this.labelTurboBattle.Size = new Size(165, 20);
+            this.labelTurboBattle.TabIndex = 21;
+            this.labelTurboBattle.Text = "Turbo Factor in Battle";
+            this.labelTurboBattle.TextAlign = ContentAlignment.MiddleRight;
             // 
             // labelTurboField
             // 

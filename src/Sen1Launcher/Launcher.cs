@@ -73,7 +73,7 @@ namespace Sen1Launcher {
         CheckBox checkBoxTurbo;
         CheckBox checkBoxSkipAll;
         GroupBox groupBoxTurbo;
-        Label label1;
+        Label labelTurboBattle;
         Label labelTurboField;
         NumericUpDown numericUpDownTurboField;
         NumericUpDown numericUpDownTurboBattle;
