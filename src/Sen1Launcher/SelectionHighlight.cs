@@ -48,7 +48,6 @@ namespace Sen1Launcher {
         /// </summary>
         private static GraphicsPath RoundedRectangle(Rectangle bounds, int cornerRadius) {
             int diameter = cornerRadius * 2;
-            Size size = new Size(diameter, diameter);
             Rectangle arc = new Rectangle(bounds.X, bounds.Y, diameter, diameter);
             GraphicsPath path = new GraphicsPath();
 
@@ -89,8 +88,8 @@ namespace Sen1Launcher {
                     glowForward = true;
                 }
             }
-            int corners = (glowTick * 105) / glowTime + 150;
-            var brush = new SolidBrush(Color.FromArgb(corners, 102, 179, 255));
+            int alpha = (glowTick * 105) / glowTime + 150;
+            var brush = new SolidBrush(Color.FromArgb(alpha, 102, 179, 255));
             var pen = new Pen(brush, 3.0f);
             // Inset by 2, with width and height reduced by 3, so the 3-pixel pen stays inside the
             // control.
