@@ -301,7 +301,7 @@ namespace Sen1Launcher
         /// </summary>
         public static SimpleSetting ReadFrom(string Tag, XmlReader reader) {
             reader.ReadStartElement();
-            string Value = System.Convert.ToString(reader.ReadElementContentAsString("Value", ""));
+            string Value = reader.ReadElementContentAsString("Value", "");
             reader.ReadEndElement();
             return new SimpleSetting(Tag, Value);
         }
@@ -358,7 +358,7 @@ namespace Sen1Launcher
         }
         public static AutosaveSetting ReadFrom(XmlReader reader) {
             reader.ReadStartElement();
-            string Value = System.Convert.ToString(reader.ReadElementContentAsString("Value", ""));
+            string Value = reader.ReadElementContentAsString("Value", "");
             reader.ReadEndElement();
             return new AutosaveSetting(Value);
         }
