@@ -122,10 +122,10 @@ namespace KeyMapping
         {
             // The table is under a hundred entries, so a scan per lookup is cheap enough for input
             // handling.
-            foreach (Key i in mappings)
-                if (i.keyCode == k)
+            foreach (Key entry in mappings)
+                if (entry.keyCode == k)
                 {
-                    map = i;
+                    map = entry;
                     return true;
                 }
             // On a miss, map holds default(Key) and must not be used; callers decide by the return

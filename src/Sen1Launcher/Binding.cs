@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Sen1Launcher;
 
 namespace Sen1Launcher
 {
